@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Telerik.Windows.Diagrams.Core
 {
-    public enum MouseTool { PointerTool, PanTool, PathTool, PencilTool, TextTool, ConnectorTool }
+    public enum MouseTool { ConnectorTool = 5 }
 
     public interface IShape
     {
